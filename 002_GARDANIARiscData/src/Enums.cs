@@ -1,0 +1,28 @@
+namespace GARDANIA.Risc.Data
+{
+    /// <summary>
+    /// The values are the RoadTypeID, SectionTypeID and MedianTypeID rows of StaticDataSet.
+    /// </summary>
+    public enum RoadType
+    {
+        TwoWayUndivided,
+        TwoWayDivided,
+        OneWayUp,
+        OneWayDown
+    }
+
+    public enum SectionType
+    {
+        Straight,
+        CurveLeft,
+        CurveRight
+    }
+
+    public enum MedianType
+    {
+        Traversable,
+        Impenetrable,
+        ImpenetrableLeft,
+        ImpenetrableRight
+    }
+}
