@@ -25,4 +25,16 @@ namespace GARDANIA.Risc.Data
         ImpenetrableLeft,
         ImpenetrableRight
     }
+
+    /// <summary>
+    /// The place of a combined treatment among its hazard's treatments of the same combination,
+    /// ordered by chainage.
+    /// </summary>
+    public enum CombinationOrder
+    {
+        None,
+        First,
+        Inner,
+        Last
+    }
 }

@@ -13,6 +13,8 @@ namespace GARDANIA.Risc.Tests
         {
             var document = new RiscDocumentDataSet { Name = "Test" };
             document.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Document.xml"));
+            // As loaded is as saved: Cancel in the Project Parameters dialog rejects back to it.
+            document.AcceptChanges();
             return document;
         }
 
