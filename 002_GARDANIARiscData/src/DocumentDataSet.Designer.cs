@@ -927,11 +927,8 @@ namespace GARDANIA.Risc.Data {
         ///</summary>
         public partial class HazardRow : global::System.Data.DataRow {
 
-            private HazardDataTable tableHazard;
-
             internal HazardRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
-                this.tableHazard = ((HazardDataTable)(this.Table));
             }
 
             public RoadRow RoadRow {
