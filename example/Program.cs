@@ -30,7 +30,7 @@ namespace GARDANIA.Risc.Example
             Recalculate(document);
 
             Application.EnableVisualStyles();
-            var form = new Form { Text = "GARDANIA Risc - " + document.Name, ClientSize = new Size(480, 360) };
+            var form = new Form { Text = "GARDANIA Risc - " + document.Name, ClientSize = new Size(880, 360) };
             var tree = new CustomTreeView { Dock = DockStyle.Fill, ShowNodeToolTips = true, DrawMode = TreeViewDrawMode.OwnerDrawText };
             var parametersButton = new Button { Text = "Project Parameters...", Dock = DockStyle.Bottom };
             parametersButton.Click += (sender, e) =>
