@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using GARDANIA.Risc.Controls;
@@ -133,6 +134,21 @@ namespace GARDANIA.Risc.Tests
                 box.Value = double.NaN;
                 Assert.Equal("", box.Text);
                 Assert.True(double.IsNaN(box.Value));
+
+                // A comma culture takes its own decimal separator, once, and not the point.
+                var culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    box.Type("1.2,5,");
+                    Assert.Equal("12,5", box.Text);
+                    Assert.Equal(12.5, box.Value);
+                    box.Value = double.NaN;
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
 
                 box.ReadOnly = true;
                 box.Type("5-");

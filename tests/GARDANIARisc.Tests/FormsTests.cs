@@ -137,6 +137,24 @@ namespace GARDANIA.Risc.Tests
         }
 
         [Fact]
+        public void DocumentWithoutProfileStartsOnTheDefaultProfile()
+        {
+            document.CrashCost.Clear();
+            document.AcceptChanges();
+
+            using (var form = Open())
+            {
+                Find<ComboBox>(form, "nameComboBox").SelectedValue = "Rural";
+                Find<Button>(form, "restoreButton").PerformClick();
+                Assert.Equal("Urban", ComboName(form));
+
+                Find<ComboBox>(form, "nameComboBox").SelectedValue = "Rural";
+                Find<Button>(form, "okButton").PerformClick();
+                Assert.Equal("Rural", form.Result.Default.Single().CrashCostName);
+            }
+        }
+
+        [Fact]
         public void NewProfileIsSavedAndListedAndDeleteRemovesIt()
         {
             using (var form = Open())

@@ -68,15 +68,16 @@ namespace GARDANIA.Risc.Controls
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Index of an existing '.', used to allow only one decimal point.
-            var num = Text.IndexOf('.');
+            // Index of an existing decimal separator of the current culture, used to allow only one.
+            var separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            var num = Text.IndexOf(separator, StringComparison.Ordinal);
             if (ReadOnly)
             {
                 e.Handled = true;
             }
             else if (char.IsDigit(e.KeyChar) || e.KeyChar == 8 ||
                      (Text.Length == 0 && e.KeyChar == '-' && AcceptsSign) ||
-                     (num == -1 && e.KeyChar == '.' && AcceptsDecimal))
+                     (num == -1 && e.KeyChar.ToString() == separator && AcceptsDecimal))
             {
                 IsUserModified = true;
                 base.OnKeyPress(e);

@@ -102,9 +102,13 @@ namespace GARDANIA.Risc.Forms
      AddCrashCostToResult(docCrashCost);
     }
 
-    // Result.Default gets a row only when the document has a crash cost.
-    // SelectDefaultCrashCostProfile and the combo binding rely on that row.
+    // SelectDefaultCrashCostProfile and the combo binding rely on the Result.Default row.
     Result.Default.AddDefaultRow(docCrashCost.Name);
+   }
+   else
+   {
+    // A document without a crash cost starts on the default profile.
+    Result.Default.AddDefaultRow(DefaultParameters.Default.First().CrashCostName);
    }
   }
 
