@@ -29,7 +29,7 @@ namespace GARDANIA.Risc.Data {
             double interpolationConstant = 0;
             // Indices under 0.0001 cost nothing; larger ones up to 0.5 interpolate up from the
             // all-zero first row.
-            if (Math.Abs(severityIndex - 0) < .0001 ) {
+            if (Math.Abs(severityIndex) < .0001) {
                 return 0.0;
             }
 

@@ -171,7 +171,7 @@ namespace GARDANIA.Risc.Data {
                 // wide, and subtracting half of that from the bitmap centre centres it. For
                 // example, with width 200 and 4 lanes and no median, 100 - 21 = 79, so the road
                 // spans pixels 79 to 121.
-                var theXlation = xOffset - (DrawingWidth * 3 / 2);
+                var xTranslation = xOffset - (DrawingWidth * 3 / 2);
 
                 // The caller owns the returned Bitmap and must dispose it.
                 var image = new System.Drawing.Bitmap(width, height);
@@ -184,7 +184,7 @@ namespace GARDANIA.Risc.Data {
                     // The clip is set in pixels before the transform, so ClipBounds inside Draw
                     // comes back in drawing units. A 300-pixel-high bitmap gives a height of 100,
                     // and every routine uses that value for line length and the vertical middle.
-                    using (var transformation = new System.Drawing.Drawing2D.Matrix(3, 0, 0, 3, theXlation, 0))
+                    using (var transformation = new System.Drawing.Drawing2D.Matrix(3, 0, 0, 3, xTranslation, 0))
                     {
                         graphics.Transform = transformation;
                     }
@@ -418,31 +418,30 @@ namespace GARDANIA.Risc.Data {
                     // With MedianTypeID 0 or below, only the lime band is drawn.
                     if (MedianTypeID > 0)
                     {
-                        float xMarg = LanesPerCarriageway * DrawingLaneWidth;
-                        // xMarg is the median's left edge and xRead its right edge.
-                        float xRead = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth; ;
+                        float xLeft = LanesPerCarriageway * DrawingLaneWidth;
+                        float xRight = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth;
 
                         using (var pen = new System.Drawing.Pen(System.Drawing.Color.Black, 0))
                         {
                             if (MedianType == MedianType.Impenetrable)
                             {
-                                r = height * 4 - xMarg;
-                                graphics.DrawArc(pen, xMarg - r, xMarg * 0.5f - height * 1.5f, r, r, 340, 40);
+                                r = height * 4 - xLeft;
+                                graphics.DrawArc(pen, xLeft - r, xLeft * 0.5f - height * 1.5f, r, r, 340, 40);
 
-                                r = height * 4 - xRead;
-                                graphics.DrawArc(pen, xRead - r, xRead * 0.5f - height * 1.5f, r, r, 340, 40);
+                                r = height * 4 - xRight;
+                                graphics.DrawArc(pen, xRight - r, xRight * 0.5f - height * 1.5f, r, r, 340, 40);
                             }
 
                             else if (MedianType == MedianType.ImpenetrableRight)
                             {
-                                r = height * 4 - xRead;
-                                graphics.DrawArc(pen, xRead - r, xRead * 0.5f - height * 1.5f, r, r, 340, 40);
+                                r = height * 4 - xRight;
+                                graphics.DrawArc(pen, xRight - r, xRight * 0.5f - height * 1.5f, r, r, 340, 40);
                             }
 
                             else if (MedianType == MedianType.ImpenetrableLeft)
                             {
-                                r = height * 4 - xMarg;
-                                graphics.DrawArc(pen, xMarg - r, xMarg * 0.5f - height * 1.5f, r, r, 340, 40);
+                                r = height * 4 - xLeft;
+                                graphics.DrawArc(pen, xLeft - r, xLeft * 0.5f - height * 1.5f, r, r, 340, 40);
                             }
                         }
                     }
@@ -545,28 +544,28 @@ namespace GARDANIA.Risc.Data {
                     // Draw the margins and reserve
                     if (MedianTypeID > 0)
                     {
-                        float xMarg = LanesPerCarriageway * DrawingLaneWidth;
-                        float xRead = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth;
+                        float xLeft = LanesPerCarriageway * DrawingLaneWidth;
+                        float xRight = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth;
 
                         using (var pen = new System.Drawing.Pen(System.Drawing.Color.Black, 0))
                         {
                             if (MedianType == MedianType.Impenetrable)
                             {
-                                r = height * 4 - xMarg;
-                                graphics.DrawArc(pen, xMarg, xMarg * 0.5f - height * 1.5f, r, r, 160, 40);
+                                r = height * 4 - xLeft;
+                                graphics.DrawArc(pen, xLeft, xLeft * 0.5f - height * 1.5f, r, r, 160, 40);
 
-                                r = height * 4 - xRead;
-                                graphics.DrawArc(pen, xRead, xRead * 0.5f - height * 1.5f, r, r, 160, 40);
+                                r = height * 4 - xRight;
+                                graphics.DrawArc(pen, xRight, xRight * 0.5f - height * 1.5f, r, r, 160, 40);
                             }
                             else if (MedianType == MedianType.ImpenetrableRight)
                             {
-                                r = height * 4 - xRead;
-                                graphics.DrawArc(pen, xRead, xRead * 0.5f - height * 1.5f, r, r, 160, 40);
+                                r = height * 4 - xRight;
+                                graphics.DrawArc(pen, xRight, xRight * 0.5f - height * 1.5f, r, r, 160, 40);
                             }
                             else if (MedianType == MedianType.ImpenetrableLeft)
                             {
-                                r = height * 4 - xMarg;
-                                graphics.DrawArc(pen, xMarg, xMarg * 0.5f - height * 1.5f, r, r, 160, 40);
+                                r = height * 4 - xLeft;
+                                graphics.DrawArc(pen, xLeft, xLeft * 0.5f - height * 1.5f, r, r, 160, 40);
                             }
                         }
                     }
@@ -596,7 +595,7 @@ namespace GARDANIA.Risc.Data {
                             float x = i * DrawingLaneWidth + DrawingLaneWidth / 2;
                             float y = graphics.ClipBounds.Height / 2;
 
-                            graphics.FillPolygon(brush, GetDownVehiclePonts(x, y));
+                            graphics.FillPolygon(brush, GetDownVehiclePoints(x, y));
                         }
                     }
                     else
@@ -609,7 +608,7 @@ namespace GARDANIA.Risc.Data {
                             float x = i * DrawingLaneWidth + DrawingMedianWidth + DrawingLaneWidth / 2;
                             float y = graphics.ClipBounds.Height / 2;
 
-                            graphics.FillPolygon(brush, GetDownVehiclePonts(x, y));
+                            graphics.FillPolygon(brush, GetDownVehiclePoints(x, y));
                         }
                     }
                 }
@@ -679,22 +678,21 @@ namespace GARDANIA.Risc.Data {
                     {
                         using (var pen = new System.Drawing.Pen(System.Drawing.Color.Black, 0))
                         {
-                            float x = LanesPerCarriageway * DrawingLaneWidth;
-                            // Here r is an x position (the median's right edge), not a radius.
-                            float r = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth;
+                            float xLeft = LanesPerCarriageway * DrawingLaneWidth;
+                            float xRight = LanesPerCarriageway * DrawingLaneWidth + DrawingMedianWidth;
 
                             if (MedianType == MedianType.Impenetrable)
                             {           
-                                graphics.DrawLine(pen, x, 0, x, height);
-                                graphics.DrawLine(pen, r, 0, r, height);
+                                graphics.DrawLine(pen, xLeft, 0, xLeft, height);
+                                graphics.DrawLine(pen, xRight, 0, xRight, height);
                             }
                             else if (MedianType == MedianType.ImpenetrableRight)
                             {
-                                graphics.DrawLine(pen, r, 0, r, height);
+                                graphics.DrawLine(pen, xRight, 0, xRight, height);
                             }
                             else if (MedianType == MedianType.ImpenetrableLeft)
                             {
-                                graphics.DrawLine(pen, x, 0, x, height);
+                                graphics.DrawLine(pen, xLeft, 0, xLeft, height);
                             }
                         }
                     }
@@ -720,12 +718,12 @@ namespace GARDANIA.Risc.Data {
                         float x = i * DrawingLaneWidth + DrawingLaneWidth / 2;
                         float y = graphics.ClipBounds.Height / 2;
 
-                        graphics.FillPolygon(brush, GetUpVehiclePonts(x, y));
+                        graphics.FillPolygon(brush, GetUpVehiclePoints(x, y));
                     }
                 }
             }
 
-            private System.Drawing.PointF[] GetDownVehiclePonts(float x, float y)
+            private System.Drawing.PointF[] GetDownVehiclePoints(float x, float y)
             {
                 // This is a pentagon 1.5 wide and 4 long with its point at y + 2. Screen y grows
                 // downward, so it points down the image.
@@ -735,12 +733,10 @@ namespace GARDANIA.Risc.Data {
                 var p3 = new System.Drawing.PointF(x - 0.75f, y - 2.0f);
                 var p4 = new System.Drawing.PointF(x - 0.75f, y);
 
-                var vehiclePoints = new System.Drawing.PointF[] { p0, p1, p2, p3, p4 };
-
-                return vehiclePoints;
+                return new System.Drawing.PointF[] { p0, p1, p2, p3, p4 };
             }
 
-            private System.Drawing.PointF[] GetUpVehiclePonts(float x, float y)
+            private System.Drawing.PointF[] GetUpVehiclePoints(float x, float y)
             {
                 // This is the same shape with its point at y - 2, so it points up the image.
                 var p0 = new System.Drawing.PointF(x, y - 2.0f);
@@ -749,9 +745,7 @@ namespace GARDANIA.Risc.Data {
                 var p3 = new System.Drawing.PointF(x - 0.75f, y + 2.0f);
                 var p4 = new System.Drawing.PointF(x - 0.75f, y);
 
-                var vehiclePoints = new System.Drawing.PointF[] { p0, p1, p2, p3, p4 };
-
-                return vehiclePoints;
+                return new System.Drawing.PointF[] { p0, p1, p2, p3, p4 };
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
