@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using GARDANIA.Risc.Controls;
 using GARDANIA.Risc.Data;
 
 namespace GARDANIA.Risc.Controls
@@ -46,7 +45,7 @@ namespace GARDANIA.Risc.Controls
                 };
                 Nodes.Add(rootNode);
                 // Roads are listed by their Start value, hazards by chainage.
-                foreach (DocumentDataSet.RoadRow roadRow in ((DocumentDataSet)Document).Road.OrderBy(y => y.Start))
+                foreach (DocumentDataSet.RoadRow roadRow in Document.Road.OrderBy(y => y.Start))
                 {
                     TreeNode roadNode = new TreeNode(roadRow.Name)
                     {
@@ -114,19 +113,18 @@ namespace GARDANIA.Risc.Controls
         /// </summary>
         public bool HasCombinedNodes()
         {
-            var flag = false;
-            foreach (TreeNode allChildNode in GetAllChildNodes())
-                if (allChildNode.Tag is DocumentDataSet.TreatmentRow)
+            var hasCombinedNodes = false;
+            foreach (TreeNode node in GetAllChildNodes())
+                if (node.Tag is DocumentDataSet.TreatmentRow treatmentRow)
                 {
-                    var treatmentRow = allChildNode.Tag as DocumentDataSet.TreatmentRow;
                     if (treatmentRow.IsCombined)
                     {
-                        flag = true;
+                        hasCombinedNodes = true;
                         break;
                     }
                 }
 
-            return flag;
+            return hasCombinedNodes;
         }
 
         /// <summary>
@@ -135,10 +133,10 @@ namespace GARDANIA.Risc.Controls
         /// </summary>
         public void SelectNodeFor(object item)
         {
-            foreach (TreeNode allChildNode in GetAllChildNodes())
-                if (allChildNode.Tag == item)
+            foreach (TreeNode node in GetAllChildNodes())
+                if (node.Tag == item)
                 {
-                    SelectedNode = allChildNode;
+                    SelectedNode = node;
                     break;
                 }
         }
@@ -158,9 +156,8 @@ namespace GARDANIA.Risc.Controls
             // Default drawing still runs; the bar is painted in addition, to the left of the node
             // text.
             e.DrawDefault = true;
-            if (e.Node.Tag is DocumentDataSet.TreatmentRow)
+            if (e.Node.Tag is DocumentDataSet.TreatmentRow treatmentRow)
             {
-                var treatmentRow = e.Node.Tag as DocumentDataSet.TreatmentRow;
                 if (treatmentRow.IsCombined)
                 {
                     var rectangle = Rectangle.Empty;

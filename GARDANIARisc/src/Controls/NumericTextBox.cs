@@ -70,14 +70,14 @@ namespace GARDANIA.Risc.Controls
         {
             // Index of an existing decimal separator of the current culture, used to allow only one.
             var separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            var num = Text.IndexOf(separator, StringComparison.Ordinal);
+            var separatorIndex = Text.IndexOf(separator, StringComparison.Ordinal);
             if (ReadOnly)
             {
                 e.Handled = true;
             }
-            else if (char.IsDigit(e.KeyChar) || e.KeyChar == 8 ||
+            else if (char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ||
                      (Text.Length == 0 && e.KeyChar == '-' && AcceptsSign) ||
-                     (num == -1 && e.KeyChar.ToString() == separator && AcceptsDecimal))
+                     (separatorIndex == -1 && e.KeyChar.ToString() == separator && AcceptsDecimal))
             {
                 IsUserModified = true;
                 base.OnKeyPress(e);
@@ -102,9 +102,8 @@ namespace GARDANIA.Risc.Controls
         protected override void OnKeyUp(KeyEventArgs e)
         {
             base.OnKeyUp(e);
-            // Key value 46 is Delete, which changes text without a KeyPress, so it is recorded
-            // here.
-            if (e.KeyValue == 46 && !ReadOnly)
+            // Delete changes text without a KeyPress, so it is recorded here.
+            if (e.KeyCode == Keys.Delete && !ReadOnly)
                 IsUserModified = true;
         }
 
@@ -123,16 +122,15 @@ namespace GARDANIA.Risc.Controls
         /// </summary>
         protected string ValueToString(double value)
         {
-            var str = value.ToString(Format, CultureInfo.CurrentCulture);
-            if (string.Compare(str, "NaN", StringComparison.Ordinal) == 0)
-                str = string.Empty;
-            return str;
+            var text = value.ToString(Format, CultureInfo.CurrentCulture);
+            if (string.Compare(text, "NaN", StringComparison.Ordinal) == 0)
+                text = string.Empty;
+            return text;
         }
 
         private static bool IsValidDouble(string text)
         {
-            double num;
-            return double.TryParse(text, out num);
+            return double.TryParse(text, out _);
         }
     }
 }

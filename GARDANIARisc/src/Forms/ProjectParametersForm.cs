@@ -231,7 +231,7 @@ namespace GARDANIA.Risc.Forms
    DisplayHelp();
   }
 
-  private void buttonHelp_Click(object sender, System.EventArgs e)
+  private void buttonHelp_Click(object sender, EventArgs e)
   {
    DisplayHelp();
   }
