@@ -130,7 +130,7 @@ namespace GARDANIA.Risc.Data {
                 get { return IsOneWay ? LaneCount : LaneCount / 2; }
             }
 
-            public GARDANIA.Risc.Data.MedianType MedianType
+            public MedianType MedianType
             {
                 // This is a plain cast of the stored ID. A value with no matching enum member
                 // passes through without error and matches none of the comparisons in the drawing
